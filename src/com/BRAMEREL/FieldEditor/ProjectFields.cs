@@ -1,4 +1,4 @@
-using FieldPlugin;
+using FieldCommon;
 
 namespace ProjectFieldProvider
 {
