@@ -198,6 +198,11 @@ namespace ProjectFieldProvider
                 BuildFieldList();
             }
 
+            if (!fieldMapping.ContainsKey(fieldType.FieldId))
+            {
+                return false;
+            }
+
             switch (fieldMapping[fieldType.FieldId])
             {
                 case ProjectFields.FieldNameMap.ACWP:

@@ -53,6 +53,8 @@ namespace ProjectFieldProvider.Tests
             Assert.Equal(1250.5, provider.RetrieveField(Field("Cost1"), task));
             Assert.Equal(700, provider.RetrieveField(Field("Priority"), task));
             Assert.Equal("Design review", provider.RetrieveField(Field("Text1"), task));
+            Assert.Null(provider.RetrieveField(
+                new FieldDefinition("Text1", FieldMapType.ft_string, "{00000000-0000-0000-0000-000000000000}"), task));
         }
 
         [Fact]
